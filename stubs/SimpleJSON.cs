@@ -1,0 +1,2 @@
+// Stand-in for SimpleJSON, which src/Placeholder.cs names.
+namespace SimpleJSON { }
